@@ -1,0 +1,94 @@
+using System;
+using System.Dynamic;
+
+namespace ObnoTix.Models
+{
+    /// <summary>
+    /// Describes one entry in a section list; TargetType is a Type, so a page can be chosen per
+    /// section without a switch.
+    /// </summary>
+    public class SectionModel
+    {
+        public SectionModel()
+        {
+
+        }
+
+        public string Title
+        {
+            get;
+            set;
+        }
+
+        public string Description
+        {
+            get;
+            set;
+        }
+
+        public Type TargetType
+        {
+            get;
+            set;
+        }
+
+        public string HeaderImageFilename
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Plain auto-properties raise no change notice, so edits after binding do not reach the
+        /// view.
+        /// </summary>
+        public bool IsEnabled
+        {
+            get;
+            set;
+        }
+
+        public string WebUrl
+        {
+            get;
+            set;
+        }
+    }
+
+    public class OurValueModel   {
+
+        public OurValueModel() { }
+
+        public string Title { get; set; }
+        public string Subtitle { get; set; }
+        public string LeftText { get; set; }
+        public string RightText { get; set; }
+        public string ImageUrl { get; set; }
+    }
+
+    /// <summary>
+    /// One staff story: a photo, the story text and the teller's name.
+    /// </summary>
+    public class ConfessionModel
+    {
+        public ConfessionModel() { }
+
+        public string ImageUrl
+        {
+            get;
+            set;
+        }
+
+        public string Text
+        {
+            get;
+            set;
+        }
+
+        public string Name
+        {
+            get;
+            set;
+        }
+    }
+}

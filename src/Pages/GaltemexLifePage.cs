@@ -1,0 +1,59 @@
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Threading.Tasks;
+using ObnoTix.Models;
+using ObnoTix.ViewModels;
+using Xamarin.Forms;
+
+namespace ObnoTix.Pages
+{
+	public partial class GaltemexLifePage : PageBase<GaltemexLifeViewModel>
+    {
+        private DataService _service;
+
+        public GaltemexLifePage ()
+		{
+            InitializeComponent ();
+
+            headerView.BindingContext = ViewModel;
+
+            listView.ItemSelected += OnItemTapped;
+
+            // Tablets get taller rows to fit larger images.
+            if (Device.Idiom == TargetIdiom.Tablet) {
+                listView.RowHeight = 460;
+            }
+            
+            _service = new DataService ();
+
+            var task = Task.Run(async () => await _service.GetImageGallery ());
+
+            var galleries = task.Result;
+
+            // With no gallery data the page keeps its default list, since there is no stored
+            // fallback here.
+            if (galleries == null) {
+                return;
+            }
+
+            // Each country section is matched by its exact name; a missing section makes
+            // FirstOrDefault return null and dereferencing Images throws.
+            ViewModel.MYImages = galleries.FirstOrDefault (x => x.Section == "galtemex MY").Images;
+            ViewModel.THImages = galleries.FirstOrDefault (x => x.Section == "galtemex TH").Images;
+            ViewModel.PHImages = galleries.FirstOrDefault (x => x.Section == "galtemex PH").Images;
+            ViewModel.IDImages = galleries.FirstOrDefault (x => x.Section == "galtemex ID").Images;
+
+            // The list starts on the MY images; the other three are kept for switching sections.
+            ViewModel.ListSource = new ObservableCollection<ImageModel> (ViewModel.MYImages);
+        }
+        
+
+        private void OnItemTapped (object sender, SelectedItemChangedEventArgs e)
+        {
+            if (e.SelectedItem == null) {
+                return;
+            }
+            listView.SelectedItem = null;
+        }
+	}
+}
