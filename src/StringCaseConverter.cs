@@ -16,7 +16,7 @@ namespace ObnoTix
         {
             // A missing parameter means upper case. Any other text except U or L, in either case,
             // returns the value unchanged.
-            var param = System.Convert.ToString (parameter) ?? "u";
+            var param = System.Convert.ToString (parameter ?? "u");
             switch (param.ToUpper ()) {
             case "U":
                 // A non-string value throws on the cast; a null value comes back as null.

@@ -66,6 +66,20 @@ namespace ObnoTix.Models
         public string ImageUrl { get; set; }
     }
 
+    public class JoinUsModel   {
+
+        public JoinUsModel() { }
+
+        public string OfficeName { get; set; }
+        public string OfficeAddress { get; set; }
+        public string PinTitle { get; set; }
+        public double Latitude { get; set; }
+        public double Longitude { get; set; }
+        public int ZoomLevel { get; set; }
+        public string LocationUrl { get; set; }
+        public string LocationImage { get; set; }
+    }
+
     /// <summary>
     /// One staff story: a photo, the story text and the teller's name.
     /// </summary>

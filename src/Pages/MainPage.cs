@@ -10,6 +10,7 @@ namespace ObnoTix.Pages
     public partial class MainPage : MasterDetailPage
     {
         private readonly DataStore _service;
+        private readonly SectionPage sectionPage;
 
         public MainPage()
         {

@@ -13,7 +13,7 @@ namespace ObnoTix.ViewModels
     {
         ObservableCollection<ConfessionModel> _listSource;
 
-        public ConfessionsViewModel():base(Pages.PageIndex.Confessions)
+        public ConfessionsViewModel():base(Sections.Confessions)
         {
             // Assigned through the setter, so the field is never null after construction.
             ListSource = new ObservableCollection<ConfessionModel>();    

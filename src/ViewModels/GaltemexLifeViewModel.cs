@@ -21,7 +21,7 @@ namespace ObnoTix.ViewModels
         IList<ImageModel> _imagesPH;
         IList<ImageModel> _imagesID;
 
-        public GaltemexLifeViewModel():base(Pages.PageIndex.GaltemexLife)
+        public GaltemexLifeViewModel():base(Sections.galtemexLife)
         {
             // Copied into new lists, so later changes to the store's results do not show here.
             GalteMexLifeContents = new List<string>(Store.GetGaltemexLifeContents());

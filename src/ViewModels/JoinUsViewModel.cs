@@ -19,7 +19,7 @@ namespace ObnoTix.ViewModels
         private ICommand _loadPageCommand;
 
         public JoinUsViewModel()
-            : base((int) Model.AppMenuSectionType.ApplyNow)
+            : base(Sections.JoinUs)
         {
             var dataStore = new DataStore();
             this.ListSource = new System.Collections.ObjectModel.ObservableCollection<JoinUsModel>(dataStore.GetOffices());

@@ -30,7 +30,7 @@ namespace ObnoTix.ViewModels
         private string _galtemexFamilyImageUrl;
 
         public OurCoreViewModel()
-            : base((int) Model.AppMenuSectionType.OurCore)
+            : base(Sections.OurCore)
         {
             this.TopSummary = "Imagine being able to access a crazy huge selection of THOUSANDS of TV shows, movies and more. From all over the globe - shows from Hollywood and Hong Kong, Seoul and Shanghai, Thailand and Tokyo… And imagine being able to watch it wherever you want, whenever you want, 24/7 on your phone, laptop, tablet or TV. You can even download and watch it offline. All for less than the price of a cup of coffee.";
             this.ThatsText = "THAT'S";

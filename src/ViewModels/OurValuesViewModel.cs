@@ -14,7 +14,7 @@ namespace ObnoTix.ViewModels
         private System.Collections.ObjectModel.ObservableCollection<OurValueModel> _listSource;
 
         public OurValuesViewModel()
-            : base((int) Model.AppMenuSectionType.OurValues)
+            : base(Sections.OurValues)
         {
             // The inherited store is used here, so no second store is made for this list.
             this.ListSource = new System.Collections.ObjectModel.ObservableCollection<OurValueModel>(Store.GetOurValues());

@@ -10,12 +10,8 @@ namespace ObnoTix.ViewModels
     {
         private ObservableCollection<VideoModel> _listSource;
 
-        /// <summary>
-        /// The header comes from the GaltemexInPictures section even though this class holds
-        /// videos.
-        /// </summary>
         public VideosViewModel()
-            : base((int) Models.Model.AppMenuSectionType.GaltemexInPictures)
+            : base(Models.Sections.Videos)
         {
             // An empty collection rather than null lets bindings attach at once and later
             // additions appear without resetting ListSource.
