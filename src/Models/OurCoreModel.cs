@@ -51,7 +51,7 @@ namespace ObnoTix.Models
                 return new List<KeyValuePair<string, string>>
                 {
                     new KeyValuePair<string, string>("30 DAYS UNLIMITED ACCESS. FREE!", "No credit cards required, no obligations."),
-                    new KeyValuePair<string, string>("THOUSANDS OF TV SHOWS,\nMOVIES & MORE.", "No credit cards required, no obligations."),
+                    new KeyValuePair<string, string>("THOUSANDS OF TV SHOWS,\nMOVIES & MORE.", "From all over the globe - shows from Hollywood and Hong Kong, Seoul and Shanghai, Thailand and Tokyo…"),
                     new KeyValuePair<string, string>("STREAM ON YOUR PHONE, LAPTOP,\nTABLET OR TV.", "Connect up to 5 devices and stream on 2 at the same time."),
                     new KeyValuePair<string, string>("YOU CAN EVEN DOWNLOAD\n& WATCH OFFLINE.", "On a plane, out of town, in a cave surrounded by bats."),
                     new KeyValuePair<string, string>("ONLY RM8 (USD 2) PER MONTH!", "Because we’re control freaks that watch our wallets too!"),

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
@@ -36,12 +37,12 @@ namespace ObnoTix.Pages
                 return;
             }
 
-            // Each country section is matched by its exact name; a missing section makes
-            // FirstOrDefault return null and dereferencing Images throws.
-            ViewModel.MYImages = galleries.FirstOrDefault (x => x.Section == "galtemex MY").Images;
-            ViewModel.THImages = galleries.FirstOrDefault (x => x.Section == "galtemex TH").Images;
-            ViewModel.PHImages = galleries.FirstOrDefault (x => x.Section == "galtemex PH").Images;
-            ViewModel.IDImages = galleries.FirstOrDefault (x => x.Section == "galtemex ID").Images;
+            // Each country section is matched by its exact name; a missing section leaves that
+            // country's list empty.
+            ViewModel.MYImages = galleries.FirstOrDefault (x => x.Section == "galtemex MY")?.Images ?? new List<ImageModel> ();
+            ViewModel.THImages = galleries.FirstOrDefault (x => x.Section == "galtemex TH")?.Images ?? new List<ImageModel> ();
+            ViewModel.PHImages = galleries.FirstOrDefault (x => x.Section == "galtemex PH")?.Images ?? new List<ImageModel> ();
+            ViewModel.IDImages = galleries.FirstOrDefault (x => x.Section == "galtemex ID")?.Images ?? new List<ImageModel> ();
 
             // The list starts on the MY images; the other three are kept for switching sections.
             ViewModel.ListSource = new ObservableCollection<ImageModel> (ViewModel.MYImages);

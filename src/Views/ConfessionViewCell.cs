@@ -10,7 +10,7 @@ namespace ObnoTix.Views
             // An empty tap recognizer has no command, so a tap on the cell triggers nothing from
             // here.
             this.View.GestureRecognizers.Add(new TapGestureRecognizer());
-            if (Device.Idiom == TargetIdiom.Desktop)
+            if (Device.Idiom == TargetIdiom.Tablet || Device.Idiom == TargetIdiom.Desktop)
             {
                 // Indexing column 1 requires the XAML grid to define at least two columns.
                 this.grid.ColumnDefinitions[1].Width = 640;

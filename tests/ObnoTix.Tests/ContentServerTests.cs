@@ -43,6 +43,24 @@ namespace ObnoTix.Tests
             Assert.Equal(new[] { "my1", "my2", "my3" }, Images());
         }
 
+        [Fact]
+        public void ACountryMissingFromTheServedGalleryShowsAnEmptyList()
+        {
+            var folder = Directory.CreateTempSubdirectory().FullName;
+            File.WriteAllText(Path.Combine(folder, "galtemexLife.json"),
+                "[{\"Section\":\"galtemex TH\",\"Images\":[{\"ImageUrl\":\"http://www.teamculture.example/images/served_th1.jpg\"}]}]");
+            Serve(folder);
+            Start();
+
+            Do("4");
+            Assert.Empty(Items);
+            Do("tap TH");
+            Assert.Equal(new[] { "th1" }, Images());
+            Do("tap PH");
+            Assert.Empty(Items);
+            Directory.Delete(folder, true);
+        }
+
         [Theory]
         [InlineData(null)]
         [InlineData("<html>not json</html>")]
