@@ -15,10 +15,7 @@ namespace ObnoTix.ViewModels
     /// </summary>
     public class OurPeopleViewModel : ViewModelBase, INotifyPropertyChanged
     {
-        /// <summary>
-        /// The 2 passed to ViewModelBase is kept as given; its meaning lives in the base class.
-        /// </summary>
-        public OurPeopleViewModel () : base(2)
+        public OurPeopleViewModel () : base(Sections.OurPeople)
         {
             var dataStore = new DataStore ();
             // The reasons are wrapped in an ObservableCollection so a bound list picks up items

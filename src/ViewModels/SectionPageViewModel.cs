@@ -8,10 +8,10 @@ namespace ObnoTix.ViewModels
     public class SectionPageViewModel : ViewModelBase
     {
         /// <summary>
-        /// Passes -1 to the base constructor; the menu page has no entry of its own in the section
-        /// list.
+        /// Passes Sections.Menu to the base constructor; the menu page has no entry of its own in
+        /// the section list.
         /// </summary>
-        public SectionPageViewModel() : base(-1)
+        public SectionPageViewModel() : base(Sections.Menu)
         {
             Title = "Menu";
             IOSIcon = "ico_navbar.png";
