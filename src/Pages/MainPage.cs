@@ -9,14 +9,14 @@ namespace ObnoTix.Pages
 {
     public partial class MainPage : MasterDetailPage
     {
-        private readonly DataStore _service;
+        private readonly DataStore _store;
         private readonly SectionPage sectionPage;
 
         public MainPage()
         {
             InitializeComponent();
 
-            _service = new DataStore();
+            _store = new DataStore();
 
 			sectionPage = new SectionPage();
 
@@ -45,7 +45,7 @@ namespace ObnoTix.Pages
 
 				var targetType = Type.GetType(type);
 
-				var section = _service.GetSections().FirstOrDefault(x => x.TargetType == targetType);
+				var section = _store.GetSections().FirstOrDefault(x => x.TargetType == targetType);
 
 				if(section == null) {
 					return;

@@ -24,7 +24,7 @@ namespace ObnoTix.ViewModels
         public GaltemexLifeViewModel():base(Sections.galtemexLife)
         {
             // Copied into new lists, so later changes to the store's results do not show here.
-            GalteMexLifeContents = new List<string>(Store.GetGaltemexLifeContents());
+            GaltemexLifeContents = new List<string>(Store.GetGaltemexLifeContents());
             Countries = new List<string>(Store.GetGaltemexLifeSections());
             // Country lists start empty; whatever fills them must also fill ListSource for images
             // to appear.
@@ -37,7 +37,7 @@ namespace ObnoTix.ViewModels
             ListSource = new ObservableCollection<ImageModel>();
         }
 
-        public IList<string> GalteMexLifeContents
+        public IList<string> GaltemexLifeContents
         {
             get
             {
@@ -53,7 +53,7 @@ namespace ObnoTix.ViewModels
                     return;
                 }
                 _galtemexLifeContents = value;
-                OnPropertyChanged("GalteMexLifeContents");
+                OnPropertyChanged("GaltemexLifeContents");
             }
         }
 

@@ -16,7 +16,7 @@ namespace ObnoTix.ViewModels
     {
         private System.Collections.ObjectModel.ObservableCollection<JoinUsModel> _listSource;
         private string _emailUsLink;
-        private ICommand _loadPageCommand;
+        private ICommand _loadEmailCommand;
 
         public JoinUsViewModel()
             : base(Sections.JoinUs)
@@ -27,7 +27,7 @@ namespace ObnoTix.ViewModels
 
             // The command only publishes a message; whoever subscribed to LoadEmailClient with
             // this view model as sender does the opening, so nothing happens without a subscriber.
-            this.LoadPageCommand = new Command<string>(
+            this.LoadEmailCommand = new Command<string>(
                 (target) =>
                     {
                         // The command parameter travels unchanged as the message argument, so the
@@ -76,22 +76,22 @@ namespace ObnoTix.ViewModels
             }
         }
 
-        public ICommand LoadPageCommand
+        public ICommand LoadEmailCommand
         {
             get
             {
-                return this._loadPageCommand;
+                return this._loadEmailCommand;
             }
 
             private set
             {
-                if (this._loadPageCommand == value)
+                if (this._loadEmailCommand == value)
                 {
                     return;
                 }
 
-                this._loadPageCommand = value;
-                this.OnPropertyChanged("LoadPageCommand");
+                this._loadEmailCommand = value;
+                this.OnPropertyChanged("LoadEmailCommand");
             }
         }
 
