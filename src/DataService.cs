@@ -60,7 +60,7 @@ namespace ObnoTix
             catch (HttpRequestException)
             {
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
 
@@ -96,7 +96,7 @@ namespace ObnoTix
             catch (HttpRequestException)
             {
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
 
@@ -132,7 +132,7 @@ namespace ObnoTix
             catch (HttpRequestException)
             {
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
 

@@ -56,14 +56,12 @@ namespace ObnoTix.Pages
         {
             // A relative or malformed url throws UriFormatException here, inside the message
             // dispatch.
-            System.Uri uri = new System.Uri(url);
-            Device.OpenUri(uri);
+            Device.OpenUri(new System.Uri(url));
         }
 
         private void LoadEmailClientHandler(object sender, string emailAddress)
         {
-            var  uriString= "mailto:" + emailAddress;
-            Device.OpenUri(new System.Uri(uriString));
+            Device.OpenUri(new System.Uri("mailto:" + emailAddress));
         }
     }
 }

@@ -11,7 +11,7 @@ namespace ObnoTix.Pages
             InitializeComponent();
 
             // Only iOS gets an icon; other platforms pass null.
-            Icon = (FileImageSource)Device.OnPlatform(ViewModel.IOSIcon, null, null);
+            Icon = Device.OnPlatform(ViewModel.IOSIcon, null, null);
 
 			if (Device.Idiom == TargetIdiom.Phone) {
 				// Phones get more top padding on iOS than on Android to clear the status area.
